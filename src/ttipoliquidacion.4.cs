@@ -1,0 +1,538 @@
+using System;
+using GeneXus.Encryption;
+using GeneXus.Http;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs {
+   public partial class ttipoliquidacion : GXDataArea, System.Web.SessionState.IRequiresSessionState {
+      public override string GetSelfLink( )
+      {
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
+         GXEncryptionTmp = "ttipoliquidacion.aspx"+UrlEncode(StringUtil.RTrim(AV7TLId)) + "," + UrlEncode(StringUtil.RTrim(Gx_mode));
+         return formatLink("ttipoliquidacion.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey) ;
+      }
+
+      public override string GetPgmname( )
+      {
+         return "TTipoLiquidacion" ;
+      }
+
+      public override string GetPgmdesc( )
+      {
+         return "Tipo de liquidación" ;
+      }
+
+      protected void InitializeNonKey2F85( )
+      {
+         A1045TlDesc1 = "";
+         AssignAttri("", false, "A1045TlDesc1", A1045TlDesc1);
+         A1062TLDescDesc = "";
+         n1062TLDescDesc = false;
+         AssignAttri("", false, "A1062TLDescDesc", A1062TLDescDesc);
+         A13TLDesc = "";
+         n13TLDesc = false;
+         AssignAttri("", false, "A13TLDesc", A13TLDesc);
+         A1046TLAguinald = "";
+         n1046TLAguinald = false;
+         AssignAttri("", false, "A1046TLAguinald", A1046TLAguinald);
+         A899TLIncTodas = "";
+         n899TLIncTodas = false;
+         AssignAttri("", false, "A899TLIncTodas", A899TLIncTodas);
+         A1047TLConIdAgu = 0;
+         n1047TLConIdAgu = false;
+         AssignAttri("", false, "A1047TLConIdAgu", StringUtil.LTrimStr( (decimal)(A1047TLConIdAgu), 4, 0));
+         A1048TLConDescA = "";
+         n1048TLConDescA = false;
+         AssignAttri("", false, "A1048TLConDescA", A1048TLConDescA);
+         A1049TLConClase = "";
+         n1049TLConClase = false;
+         AssignAttri("", false, "A1049TLConClase", A1049TLConClase);
+         A898TLAdelanto = "";
+         n898TLAdelanto = false;
+         AssignAttri("", false, "A898TLAdelanto", A898TLAdelanto);
+         A1050TLConIdDes = 0;
+         n1050TLConIdDes = false;
+         AssignAttri("", false, "A1050TLConIdDes", StringUtil.LTrimStr( (decimal)(A1050TLConIdDes), 4, 0));
+         A1051TLConDescD = "";
+         n1051TLConDescD = false;
+         AssignAttri("", false, "A1051TLConDescD", A1051TLConDescD);
+         A1052PLConTipoD = 0;
+         n1052PLConTipoD = false;
+         AssignAttri("", false, "A1052PLConTipoD", StringUtil.Str( (decimal)(A1052PLConTipoD), 1, 0));
+         A1053TLRepetir = "";
+         n1053TLRepetir = false;
+         AssignAttri("", false, "A1053TLRepetir", A1053TLRepetir);
+         A1054TLResumir = "";
+         n1054TLResumir = false;
+         AssignAttri("", false, "A1054TLResumir", A1054TLResumir);
+         A1055TLConIdRes = 0;
+         n1055TLConIdRes = false;
+         AssignAttri("", false, "A1055TLConIdRes", StringUtil.LTrimStr( (decimal)(A1055TLConIdRes), 4, 0));
+         A1056TLConDescR = "";
+         n1056TLConDescR = false;
+         AssignAttri("", false, "A1056TLConDescR", A1056TLConDescR);
+         A1057TLConTipoR = 0;
+         n1057TLConTipoR = false;
+         AssignAttri("", false, "A1057TLConTipoR", StringUtil.Str( (decimal)(A1057TLConTipoR), 1, 0));
+         A896TLNegativo = "";
+         n896TLNegativo = false;
+         AssignAttri("", false, "A896TLNegativo", A896TLNegativo);
+         A1058TLConIdNeg = 0;
+         n1058TLConIdNeg = false;
+         AssignAttri("", false, "A1058TLConIdNeg", StringUtil.LTrimStr( (decimal)(A1058TLConIdNeg), 4, 0));
+         A1059TLConDescN = "";
+         n1059TLConDescN = false;
+         AssignAttri("", false, "A1059TLConDescN", A1059TLConDescN);
+         A1060TLConTipoN = 0;
+         n1060TLConTipoN = false;
+         AssignAttri("", false, "A1060TLConTipoN", StringUtil.Str( (decimal)(A1060TLConTipoN), 1, 0));
+         A897TLRechazos = "";
+         n897TLRechazos = false;
+         AssignAttri("", false, "A897TLRechazos", A897TLRechazos);
+         A914TLIdDescue = "";
+         n914TLIdDescue = false;
+         AssignAttri("", false, "A914TLIdDescue", A914TLIdDescue);
+         A1061TlNotas = "";
+         n1061TlNotas = false;
+         AssignAttri("", false, "A1061TlNotas", A1061TlNotas);
+         A913TLL17829 = "";
+         n913TLL17829 = false;
+         AssignAttri("", false, "A913TLL17829", A913TLL17829);
+         A1063TLConResRe = 0;
+         n1063TLConResRe = false;
+         AssignAttri("", false, "A1063TLConResRe", StringUtil.LTrimStr( A1063TLConResRe, 6, 2));
+         A1064TLModoRep = "";
+         n1064TLModoRep = false;
+         AssignAttri("", false, "A1064TLModoRep", A1064TLModoRep);
+         A1065TLDtoSinHa = "";
+         n1065TLDtoSinHa = false;
+         AssignAttri("", false, "A1065TLDtoSinHa", A1065TLDtoSinHa);
+         A1351TLNoAcCant = 0;
+         AssignAttri("", false, "A1351TLNoAcCant", StringUtil.Str( (decimal)(A1351TLNoAcCant), 1, 0));
+         Z13TLDesc = "";
+         Z1046TLAguinald = "";
+         Z899TLIncTodas = "";
+         Z898TLAdelanto = "";
+         Z1053TLRepetir = "";
+         Z1054TLResumir = "";
+         Z896TLNegativo = "";
+         Z897TLRechazos = "";
+         Z914TLIdDescue = "";
+         Z1061TlNotas = "";
+         Z913TLL17829 = "";
+         Z1063TLConResRe = 0;
+         Z1064TLModoRep = "";
+         Z1065TLDtoSinHa = "";
+         Z1351TLNoAcCant = 0;
+         Z1047TLConIdAgu = 0;
+         Z1050TLConIdDes = 0;
+         Z1055TLConIdRes = 0;
+         Z1058TLConIdNeg = 0;
+      }
+
+      protected void InitAll2F85( )
+      {
+         A12TLId = "";
+         AssignAttri("", false, "A12TLId", A12TLId);
+         InitializeNonKey2F85();
+      }
+
+      protected void StandaloneModalInsert( )
+      {
+      }
+
+      protected void define_styles( )
+      {
+         AddThemeStyleSheetFile("", context.GetTheme( )+".css", "?"+GetCacheInvalidationToken( ));
+         bool outputEnabled = isOutputEnabled( );
+         if ( context.isSpaRequest( ) )
+            enableOutput();
+         idxLst = 1;
+         while ( idxLst <= Form.Jscriptsrc.Count )
+         {
+            context.AddJavascriptSource(StringUtil.RTrim( Form.Jscriptsrc.Item(idxLst)), "?202611510191685", true, true);
+            idxLst = (int)(idxLst+1);
+         }
+         if ( ! outputEnabled )
+         {
+            if ( context.isSpaRequest( ) )
+               disableOutput();
+         }
+      }
+
+      protected void include_jscripts( )
+      {
+         context.AddJavascriptSource("messages.spa.js", "?"+GetCacheInvalidationToken( ), false, true);
+         context.AddJavascriptSource("gxdec.js", "?"+context.GetBuildNumber( 159740), false, true);
+         context.AddJavascriptSource("ttipoliquidacion.js", "?202611510191685", false, true);
+      }
+
+      protected void init_default_properties( )
+      {
+         bttBtn_first_Internalname = "BTN_FIRST";
+         bttBtn_previous_Internalname = "BTN_PREVIOUS";
+         bttBtn_next_Internalname = "BTN_NEXT";
+         bttBtn_last_Internalname = "BTN_LAST";
+         bttBtn_select_Internalname = "BTN_SELECT";
+         lblTextblock1_Internalname = "TEXTBLOCK1";
+         edtTLId_Internalname = "TLID";
+         bttBtn_get_Internalname = "BTN_GET";
+         lblTextblock2_Internalname = "TEXTBLOCK2";
+         edtTLDesc_Internalname = "TLDESC";
+         lblTextblock3_Internalname = "TEXTBLOCK3";
+         edtTlDesc1_Internalname = "TLDESC1";
+         chkTLAguinald_Internalname = "TLAGUINALD";
+         lblTextblock4_Internalname = "TEXTBLOCK4";
+         edtTLIncTodas_Internalname = "TLINCTODAS";
+         lblTextblock5_Internalname = "TEXTBLOCK5";
+         edtTLConIdAgu_Internalname = "TLCONIDAGU";
+         lblTextblock6_Internalname = "TEXTBLOCK6";
+         edtTLConDescA_Internalname = "TLCONDESCA";
+         lblTextblock7_Internalname = "TEXTBLOCK7";
+         edtTLConClase_Internalname = "TLCONCLASE";
+         chkTLAdelanto_Internalname = "TLADELANTO";
+         lblTextblock8_Internalname = "TEXTBLOCK8";
+         edtTLConIdDes_Internalname = "TLCONIDDES";
+         lblTextblock9_Internalname = "TEXTBLOCK9";
+         edtTLConDescD_Internalname = "TLCONDESCD";
+         lblTextblock10_Internalname = "TEXTBLOCK10";
+         edtPLConTipoD_Internalname = "PLCONTIPOD";
+         chkTLRepetir_Internalname = "TLREPETIR";
+         chkTLResumir_Internalname = "TLRESUMIR";
+         lblTextblock11_Internalname = "TEXTBLOCK11";
+         edtTLConIdRes_Internalname = "TLCONIDRES";
+         lblTextblock12_Internalname = "TEXTBLOCK12";
+         edtTLConDescR_Internalname = "TLCONDESCR";
+         lblTextblock13_Internalname = "TEXTBLOCK13";
+         edtTLConTipoR_Internalname = "TLCONTIPOR";
+         chkTLNegativo_Internalname = "TLNEGATIVO";
+         lblTextblock14_Internalname = "TEXTBLOCK14";
+         edtTLConIdNeg_Internalname = "TLCONIDNEG";
+         lblTextblock15_Internalname = "TEXTBLOCK15";
+         edtTLConDescN_Internalname = "TLCONDESCN";
+         lblTextblock16_Internalname = "TEXTBLOCK16";
+         edtTLConTipoN_Internalname = "TLCONTIPON";
+         chkTLRechazos_Internalname = "TLRECHAZOS";
+         lblTextblock17_Internalname = "TEXTBLOCK17";
+         edtTLIdDescue_Internalname = "TLIDDESCUE";
+         lblTextblock18_Internalname = "TEXTBLOCK18";
+         edtTlNotas_Internalname = "TLNOTAS";
+         lblTextblock19_Internalname = "TEXTBLOCK19";
+         edtTLDescDesc_Internalname = "TLDESCDESC";
+         lblTextblock20_Internalname = "TEXTBLOCK20";
+         cmbTLL17829_Internalname = "TLL17829";
+         lblTextblock21_Internalname = "TEXTBLOCK21";
+         edtTLConResRe_Internalname = "TLCONRESRE";
+         radTLModoRep_Internalname = "TLMODOREP";
+         chkTLDtoSinHa_Internalname = "TLDTOSINHA";
+         tblTable2_Internalname = "TABLE2";
+         bttBtn_enter_Internalname = "BTN_ENTER";
+         bttBtn_check_Internalname = "BTN_CHECK";
+         bttBtn_cancel_Internalname = "BTN_CANCEL";
+         bttBtn_delete_Internalname = "BTN_DELETE";
+         bttBtn_help_Internalname = "BTN_HELP";
+         tblTable1_Internalname = "TABLE1";
+         Form.Internalname = "FORM";
+      }
+
+      public override void initialize_properties( )
+      {
+         context.SetDefaultTheme("FennovanCarmine");
+         if ( context.isSpaRequest( ) )
+            disableJsOutput();
+         init_default_properties( ) ;
+         Form.Headerrawhtml = "";
+         Form.Background = "";
+         Form.Textcolor = 0;
+         Form.Backcolor = (int)(0xFFFFFF);
+         Form.Caption = "Tipo de liquidación";
+         bttBtn_help_Visible = 1;
+         bttBtn_delete_Enabled = 0;
+         bttBtn_delete_Visible = 1;
+         bttBtn_cancel_Visible = 1;
+         bttBtn_check_Enabled = 1;
+         bttBtn_check_Visible = 1;
+         bttBtn_enter_Enabled = 1;
+         bttBtn_enter_Visible = 1;
+         chkTLDtoSinHa.BackColor = (int)(0xFFFFFF);
+         chkTLDtoSinHa.Enabled = 1;
+         radTLModoRep_Jsonclick = "";
+         radTLModoRep.BackColor = (int)(0xFFFFFF);
+         radTLModoRep.Enabled = 1;
+         edtTLConResRe_Jsonclick = "";
+         edtTLConResRe_Backcolor = (int)(0xFFFFFF);
+         edtTLConResRe_Enabled = 1;
+         cmbTLL17829_Jsonclick = "";
+         cmbTLL17829.Enabled = 1;
+         cmbTLL17829.BackColor = (int)(0xFFFFFF);
+         edtTLDescDesc_Jsonclick = "";
+         edtTLDescDesc_Backcolor = (int)(0xFFFFFF);
+         edtTLDescDesc_Enabled = 0;
+         edtTlNotas_Backcolor = (int)(0xFFFFFF);
+         edtTlNotas_Enabled = 1;
+         edtTLIdDescue_Jsonclick = "";
+         edtTLIdDescue_Backcolor = (int)(0xFFFFFF);
+         edtTLIdDescue_Enabled = 1;
+         chkTLRechazos.BackColor = (int)(0xFFFFFF);
+         chkTLRechazos.Enabled = 1;
+         edtTLConTipoN_Jsonclick = "";
+         edtTLConTipoN_Backcolor = (int)(0xFFFFFF);
+         edtTLConTipoN_Enabled = 0;
+         edtTLConDescN_Jsonclick = "";
+         edtTLConDescN_Backcolor = (int)(0xFFFFFF);
+         edtTLConDescN_Enabled = 0;
+         edtTLConIdNeg_Jsonclick = "";
+         edtTLConIdNeg_Backcolor = (int)(0xFFFFFF);
+         edtTLConIdNeg_Enabled = 1;
+         chkTLNegativo.BackColor = (int)(0xFFFFFF);
+         chkTLNegativo.Enabled = 1;
+         edtTLConTipoR_Jsonclick = "";
+         edtTLConTipoR_Backcolor = (int)(0xFFFFFF);
+         edtTLConTipoR_Enabled = 0;
+         edtTLConDescR_Jsonclick = "";
+         edtTLConDescR_Backcolor = (int)(0xFFFFFF);
+         edtTLConDescR_Enabled = 0;
+         edtTLConIdRes_Jsonclick = "";
+         edtTLConIdRes_Backcolor = (int)(0xFFFFFF);
+         edtTLConIdRes_Enabled = 1;
+         chkTLResumir.BackColor = (int)(0xFFFFFF);
+         chkTLResumir.Enabled = 1;
+         chkTLRepetir.BackColor = (int)(0xFFFFFF);
+         chkTLRepetir.Enabled = 1;
+         edtPLConTipoD_Jsonclick = "";
+         edtPLConTipoD_Backcolor = (int)(0xFFFFFF);
+         edtPLConTipoD_Enabled = 0;
+         edtTLConDescD_Jsonclick = "";
+         edtTLConDescD_Backcolor = (int)(0xFFFFFF);
+         edtTLConDescD_Enabled = 0;
+         edtTLConIdDes_Jsonclick = "";
+         edtTLConIdDes_Backcolor = (int)(0xFFFFFF);
+         edtTLConIdDes_Enabled = 1;
+         chkTLAdelanto.BackColor = (int)(0xFFFFFF);
+         chkTLAdelanto.Enabled = 1;
+         edtTLConClase_Jsonclick = "";
+         edtTLConClase_Backcolor = (int)(0xFFFFFF);
+         edtTLConClase_Enabled = 0;
+         edtTLConDescA_Jsonclick = "";
+         edtTLConDescA_Backcolor = (int)(0xFFFFFF);
+         edtTLConDescA_Enabled = 0;
+         edtTLConIdAgu_Jsonclick = "";
+         edtTLConIdAgu_Backcolor = (int)(0xFFFFFF);
+         edtTLConIdAgu_Enabled = 1;
+         edtTLIncTodas_Jsonclick = "";
+         edtTLIncTodas_Backcolor = (int)(0xFFFFFF);
+         edtTLIncTodas_Enabled = 1;
+         chkTLAguinald.BackColor = (int)(0xFFFFFF);
+         chkTLAguinald.Enabled = 1;
+         edtTlDesc1_Jsonclick = "";
+         edtTlDesc1_Backcolor = (int)(0xFFFFFF);
+         edtTlDesc1_Enabled = 0;
+         edtTLDesc_Jsonclick = "";
+         edtTLDesc_Backcolor = (int)(0xFFFFFF);
+         edtTLDesc_Enabled = 1;
+         bttBtn_get_Enabled = 1;
+         bttBtn_get_Visible = 1;
+         edtTLId_Jsonclick = "";
+         edtTLId_Backcolor = (int)(0xFFFFFF);
+         edtTLId_Enabled = 1;
+         bttBtn_select_Visible = 1;
+         bttBtn_last_Visible = 1;
+         bttBtn_next_Visible = 1;
+         bttBtn_previous_Visible = 1;
+         bttBtn_first_Visible = 1;
+         context.GX_msglist.DisplayMode = 1;
+         if ( context.isSpaRequest( ) )
+            enableJsOutput();
+      }
+
+      protected void dynload_actions( )
+      {
+      }
+
+      protected void init_web_controls( )
+      {
+         chkTLAguinald.Name = "TLAGUINALD";
+         chkTLAguinald.WebTags = "";
+         chkTLAguinald.Caption = "Liquidación de Aguinaldo";
+         AssignProp("", false, chkTLAguinald_Internalname, "TitleCaption", chkTLAguinald.Caption, true);
+         chkTLAguinald.CheckedValue = "";
+         A1046TLAguinald = StringUtil.StrCmp(StringUtil.RTrim( A1046TLAguinald), "S")==0 ? "S" : "";
+         n1046TLAguinald = false;
+         AssignAttri("", false, "A1046TLAguinald", A1046TLAguinald);
+         chkTLAdelanto.Name = "TLADELANTO";
+         chkTLAdelanto.WebTags = "";
+         chkTLAdelanto.Caption = "Liquidación de adelanto a descontar en otra liquidación";
+         AssignProp("", false, chkTLAdelanto_Internalname, "TitleCaption", chkTLAdelanto.Caption, true);
+         chkTLAdelanto.CheckedValue = "";
+         A898TLAdelanto = StringUtil.StrCmp(StringUtil.RTrim( A898TLAdelanto), "S")==0 ? "S" : "";
+         n898TLAdelanto = false;
+         AssignAttri("", false, "A898TLAdelanto", A898TLAdelanto);
+         chkTLRepetir.Name = "TLREPETIR";
+         chkTLRepetir.WebTags = "";
+         chkTLRepetir.Caption = "Repetir movimientos liquidados";
+         AssignProp("", false, chkTLRepetir_Internalname, "TitleCaption", chkTLRepetir.Caption, true);
+         chkTLRepetir.CheckedValue = "";
+         A1053TLRepetir = StringUtil.StrCmp(StringUtil.RTrim( A1053TLRepetir), "S")==0 ? "S" : "";
+         n1053TLRepetir = false;
+         AssignAttri("", false, "A1053TLRepetir", A1053TLRepetir);
+         chkTLResumir.Name = "TLRESUMIR";
+         chkTLResumir.WebTags = "";
+         chkTLResumir.Caption = "Resumir liquidación en un solo concepto por el líquido";
+         AssignProp("", false, chkTLResumir_Internalname, "TitleCaption", chkTLResumir.Caption, true);
+         chkTLResumir.CheckedValue = "";
+         A1054TLResumir = StringUtil.StrCmp(StringUtil.RTrim( A1054TLResumir), "S")==0 ? "S" : "";
+         n1054TLResumir = false;
+         AssignAttri("", false, "A1054TLResumir", A1054TLResumir);
+         chkTLNegativo.Name = "TLNEGATIVO";
+         chkTLNegativo.WebTags = "";
+         chkTLNegativo.Caption = "Descuenta líquidos negativos en otra liquidación";
+         AssignProp("", false, chkTLNegativo_Internalname, "TitleCaption", chkTLNegativo.Caption, true);
+         chkTLNegativo.CheckedValue = "";
+         A896TLNegativo = StringUtil.StrCmp(StringUtil.RTrim( A896TLNegativo), "S")==0 ? "S" : "";
+         n896TLNegativo = false;
+         AssignAttri("", false, "A896TLNegativo", A896TLNegativo);
+         chkTLRechazos.Name = "TLRECHAZOS";
+         chkTLRechazos.WebTags = "";
+         chkTLRechazos.Caption = "Repite descuentos rechazados en otra liquidación";
+         AssignProp("", false, chkTLRechazos_Internalname, "TitleCaption", chkTLRechazos.Caption, true);
+         chkTLRechazos.CheckedValue = "";
+         A897TLRechazos = StringUtil.StrCmp(StringUtil.RTrim( A897TLRechazos), "S")==0 ? "S" : "";
+         n897TLRechazos = false;
+         AssignAttri("", false, "A897TLRechazos", A897TLRechazos);
+         cmbTLL17829.Name = "TLL17829";
+         cmbTLL17829.WebTags = "";
+         cmbTLL17829.addItem("N", "No", 0);
+         cmbTLL17829.addItem("S", "Si, separado por liquidación", 0);
+         cmbTLL17829.addItem("M", "Si, para todo el mes", 0);
+         if ( cmbTLL17829.ItemCount > 0 )
+         {
+            A913TLL17829 = cmbTLL17829.getValidValue(A913TLL17829);
+            n913TLL17829 = false;
+            AssignAttri("", false, "A913TLL17829", A913TLL17829);
+         }
+         radTLModoRep.Name = "TLMODOREP";
+         radTLModoRep.WebTags = "";
+         radTLModoRep.addItem("M", "Con mismo importe", 0);
+         radTLModoRep.addItem("R", "Recalculando importe", 0);
+         chkTLDtoSinHa.Name = "TLDTOSINHA";
+         chkTLDtoSinHa.WebTags = "";
+         chkTLDtoSinHa.Caption = "Incluir descuentos de funcionarios sin haberes";
+         AssignProp("", false, chkTLDtoSinHa_Internalname, "TitleCaption", chkTLDtoSinHa.Caption, true);
+         chkTLDtoSinHa.CheckedValue = "N";
+         A1065TLDtoSinHa = StringUtil.StrCmp(StringUtil.RTrim( A1065TLDtoSinHa), "S")==0 ? "S" : "N";
+         n1065TLDtoSinHa = false;
+         AssignAttri("", false, "A1065TLDtoSinHa", A1065TLDtoSinHa);
+      }
+
+      protected bool IsIns( )
+      {
+         return (StringUtil.StrCmp(Gx_mode, "INS")==0) ;
+      }
+
+      protected bool IsDlt( )
+      {
+         return (StringUtil.StrCmp(Gx_mode, "DLT")==0) ;
+      }
+
+      protected bool IsUpd( )
+      {
+         return (StringUtil.StrCmp(Gx_mode, "UPD")==0) ;
+      }
+
+      protected bool IsDsp( )
+      {
+         return (StringUtil.StrCmp(Gx_mode, "DSP")==0) ;
+      }
+
+      public void Valid_Tlid( )
+      {
+         n1062TLDescDesc = false;
+         /* Using cursor T002F21 */
+         pr_default.execute(19, new Object[] {A12TLId});
+         if ( (pr_default.getStatus(19) != 101) )
+         {
+            A1062TLDescDesc = T002F21_A1062TLDescDesc[0];
+            n1062TLDescDesc = T002F21_n1062TLDescDesc[0];
+         }
+         else
+         {
+            A1062TLDescDesc = "";
+            n1062TLDescDesc = false;
+         }
+         pr_default.close(19);
+         dynload_actions( ) ;
+         AssignAttri("", false, "A1062TLDescDesc", StringUtil.RTrim( A1062TLDescDesc));
+      }
+
+      public void Valid_Tlconidagu( )
+      {
+         n1047TLConIdAgu = false;
+         n1048TLConDescA = false;
+         n1049TLConClase = false;
+         /* Using cursor T002F22 */
+         pr_default.execute(20, new Object[] {n1047TLConIdAgu, A1047TLConIdAgu});
+         if ( (pr_default.getStatus(20) == 101) )
+         {
+            GX_msglist.addItem("No existe 'ConceptoAguinaldo'.", "ForeignKeyNotFound", 1, "TLCONIDAGU");
+            AnyError = 1;
+            GX_FocusControl = edtTLConIdAgu_Internalname;
+         }
+         A1048TLConDescA = T002F22_A1048TLConDescA[0];
+         n1048TLConDescA = T002F22_n1048TLConDescA[0];
+         A1049TLConClase = T002F22_A1049TLConClase[0];
+         n1049TLConClase = T002F22_n1049TLConClase[0];
+         pr_default.close(20);
+         dynload_actions( ) ;
+         AssignAttri("", false, "A1048TLConDescA", StringUtil.RTrim( A1048TLConDescA));
+         AssignAttri("", false, "A1049TLConClase", StringUtil.RTrim( A1049TLConClase));
+      }
+
+      public void Valid_Tlconiddes( )
+      {
+         n1050TLConIdDes = false;
+         n1051TLConDescD = false;
+         n1052PLConTipoD = false;
+         /* Using cursor T002F23 */
+         pr_default.execute(21, new Object[] {n1050TLConIdDes, A1050TLConIdDes});
+         if ( (pr_default.getStatus(21) == 101) )
+         {
+            GX_msglist.addItem("No existe 'DescuentoAdelantos'.", "ForeignKeyNotFound", 1, "TLCONIDDES");
+            AnyError = 1;
+            GX_FocusControl = edtTLConIdDes_Internalname;
+         }
+         A1051TLConDescD = T002F23_A1051TLConDescD[0];
+         n1051TLConDescD = T002F23_n1051TLConDescD[0];
+         A1052PLConTipoD = T002F23_A1052PLConTipoD[0];
+         n1052PLConTipoD = T002F23_n1052PLConTipoD[0];
+         pr_default.close(21);
+         dynload_actions( ) ;
+         AssignAttri("", false, "A1051TLConDescD", StringUtil.RTrim( A1051TLConDescD));
+         AssignAttri("", false, "A1052PLConTipoD", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1052PLConTipoD), 1, 0, ".", "")));
+      }
+
+      public void Valid_Tlconidres( )
+      {
+         n1055TLConIdRes = false;
+         n1056TLConDescR = false;
+         n1057TLConTipoR = false;
+         /* Using cursor T002F24 */
+         pr_default.execute(22, new Object[] {n1055TLConIdRes, A1055TLConIdRes});
+         if ( (pr_default.getStatus(22) == 101) )
+         {
+            GX_msglist.addItem("No existe 'ResumirAdelanto'.", "ForeignKeyNotFound", 1, "TLCONIDRES");
+            AnyError = 1;
+            GX_FocusControl = edtTLConIdRes_Internalname;
+         }
+         A1056TLConDescR = T002F24_A1056TLConDescR[0];
+         n1056TLConDescR = T002F24_n1056TLConDescR[0];
+         A1057TLConTipoR = T002F24_A1057TLConTipoR[0];
+         n1057TLConTipoR = T002F24_n1057TLConTipoR[0];
+         pr_default.close(22);
+         dynload_actions( ) ;
+         AssignAttri("", false, "A1056TLConDescR", StringUtil.RTrim( A1056TLConDescR));
+         AssignAttri("", false, "A1057TLConTipoR", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1057TLConTipoR), 1, 0, ".", "")));
+      }
+
+   }
+
+}
