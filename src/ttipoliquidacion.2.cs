@@ -12,8 +12,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
 	public partial class ttipoliquidacion : GXDataArea, System.Web.SessionState.IRequiresSessionState

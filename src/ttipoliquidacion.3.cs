@@ -5,7 +5,6 @@ namespace GeneXus.Programs {
    using GeneXus.Http;
    using System.Xml.Serialization;
    using GeneXus.Resources;
-   using GeneXus.Procedure;
    public partial class ttipoliquidacion : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void btn_enter( )
@@ -563,6 +562,320 @@ namespace GeneXus.Programs {
 
       protected void DeferredUpdate2F85( )
       {
+      }
+
+      protected void ZM2F85( short GX_JID )
+      {
+         if ( ( GX_JID == 2 ) || ( GX_JID == 0 ) )
+         {
+            if ( ! IsIns( ) )
+            {
+               Z13TLDesc = T002F3_A13TLDesc[0];
+               Z1046TLAguinald = T002F3_A1046TLAguinald[0];
+               Z899TLIncTodas = T002F3_A899TLIncTodas[0];
+               Z898TLAdelanto = T002F3_A898TLAdelanto[0];
+               Z1053TLRepetir = T002F3_A1053TLRepetir[0];
+               Z1054TLResumir = T002F3_A1054TLResumir[0];
+               Z896TLNegativo = T002F3_A896TLNegativo[0];
+               Z897TLRechazos = T002F3_A897TLRechazos[0];
+               Z914TLIdDescue = T002F3_A914TLIdDescue[0];
+               Z1061TlNotas = T002F3_A1061TlNotas[0];
+               Z913TLL17829 = T002F3_A913TLL17829[0];
+               Z1063TLConResRe = T002F3_A1063TLConResRe[0];
+               Z1064TLModoRep = T002F3_A1064TLModoRep[0];
+               Z1065TLDtoSinHa = T002F3_A1065TLDtoSinHa[0];
+               Z1351TLNoAcCant = T002F3_A1351TLNoAcCant[0];
+               Z1047TLConIdAgu = T002F3_A1047TLConIdAgu[0];
+               Z1050TLConIdDes = T002F3_A1050TLConIdDes[0];
+               Z1055TLConIdRes = T002F3_A1055TLConIdRes[0];
+               Z1058TLConIdNeg = T002F3_A1058TLConIdNeg[0];
+            }
+            else
+            {
+               Z13TLDesc = A13TLDesc;
+               Z1046TLAguinald = A1046TLAguinald;
+               Z899TLIncTodas = A899TLIncTodas;
+               Z898TLAdelanto = A898TLAdelanto;
+               Z1053TLRepetir = A1053TLRepetir;
+               Z1054TLResumir = A1054TLResumir;
+               Z896TLNegativo = A896TLNegativo;
+               Z897TLRechazos = A897TLRechazos;
+               Z914TLIdDescue = A914TLIdDescue;
+               Z1061TlNotas = A1061TlNotas;
+               Z913TLL17829 = A913TLL17829;
+               Z1063TLConResRe = A1063TLConResRe;
+               Z1064TLModoRep = A1064TLModoRep;
+               Z1065TLDtoSinHa = A1065TLDtoSinHa;
+               Z1351TLNoAcCant = A1351TLNoAcCant;
+               Z1047TLConIdAgu = A1047TLConIdAgu;
+               Z1050TLConIdDes = A1050TLConIdDes;
+               Z1055TLConIdRes = A1055TLConIdRes;
+               Z1058TLConIdNeg = A1058TLConIdNeg;
+            }
+         }
+         if ( GX_JID == -2 )
+         {
+            Z12TLId = A12TLId;
+            Z13TLDesc = A13TLDesc;
+            Z1046TLAguinald = A1046TLAguinald;
+            Z899TLIncTodas = A899TLIncTodas;
+            Z898TLAdelanto = A898TLAdelanto;
+            Z1053TLRepetir = A1053TLRepetir;
+            Z1054TLResumir = A1054TLResumir;
+            Z896TLNegativo = A896TLNegativo;
+            Z897TLRechazos = A897TLRechazos;
+            Z914TLIdDescue = A914TLIdDescue;
+            Z1061TlNotas = A1061TlNotas;
+            Z913TLL17829 = A913TLL17829;
+            Z1063TLConResRe = A1063TLConResRe;
+            Z1064TLModoRep = A1064TLModoRep;
+            Z1065TLDtoSinHa = A1065TLDtoSinHa;
+            Z1351TLNoAcCant = A1351TLNoAcCant;
+            Z1047TLConIdAgu = A1047TLConIdAgu;
+            Z1050TLConIdDes = A1050TLConIdDes;
+            Z1055TLConIdRes = A1055TLConIdRes;
+            Z1058TLConIdNeg = A1058TLConIdNeg;
+            Z1062TLDescDesc = A1062TLDescDesc;
+            Z1048TLConDescA = A1048TLConDescA;
+            Z1049TLConClase = A1049TLConClase;
+            Z1051TLConDescD = A1051TLConDescD;
+            Z1052PLConTipoD = A1052PLConTipoD;
+            Z1056TLConDescR = A1056TLConDescR;
+            Z1057TLConTipoR = A1057TLConTipoR;
+            Z1059TLConDescN = A1059TLConDescN;
+            Z1060TLConTipoN = A1060TLConTipoN;
+         }
+      }
+
+      protected void standaloneNotModal( )
+      {
+         if ( StringUtil.Len( AV7TLId) > 0 )
+         {
+            A12TLId = AV7TLId;
+            AssignAttri("", false, "A12TLId", A12TLId);
+         }
+      }
+
+      protected void standaloneModal( )
+      {
+         edtTLId_Enabled = ((StringUtil.Len( AV7TLId) > 0) ? 0 : 1);
+         edtTLDesc_Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         chkTLAguinald.Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         edtTLIncTodas_Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         edtTLConIdAgu_Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         chkTLAdelanto.Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         edtTLConIdDes_Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         chkTLRepetir.Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         chkTLResumir.Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         edtTLConIdRes_Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         chkTLNegativo.Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         edtTLConIdNeg_Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         chkTLRechazos.Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         edtTLIdDescue_Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         edtTlNotas_Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         cmbTLL17829.Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         edtTLConResRe_Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         radTLModoRep.Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         chkTLDtoSinHa.Enabled = (( IsDlt( ) || IsDsp( ) ) ? 0 : 1);
+         /* In the modes of a link the key stays, so the row can't be left */
+         bttBtn_first_Visible = ((StringUtil.Len( wcpOGx_mode) > 0) ? 0 : 1);
+         bttBtn_previous_Visible = bttBtn_first_Visible;
+         bttBtn_next_Visible = bttBtn_first_Visible;
+         bttBtn_last_Visible = bttBtn_first_Visible;
+         bttBtn_select_Visible = bttBtn_first_Visible;
+         bttBtn_get_Visible = bttBtn_first_Visible;
+         bttBtn_enter_Enabled = (IsDsp( ) ? 0 : 1);
+         bttBtn_check_Enabled = (IsDsp( ) ? 0 : 1);
+         bttBtn_delete_Enabled = (( IsUpd( ) || IsDlt( ) ) ? 1 : 0);
+      }
+
+      protected void BeforeValidate2F85( )
+      {
+         standaloneNotModal( ) ;
+      }
+
+      protected void AfterConfirm2F85( )
+      {
+         /* After Confirm Rules: this transaction has none */
+      }
+
+      protected void BeforeInsert2F85( )
+      {
+         /* Before Insert Rules: this transaction has none */
+      }
+
+      protected void BeforeUpdate2F85( )
+      {
+         /* Before Update Rules: this transaction has none */
+      }
+
+      protected void ResetCaption2F0( )
+      {
+      }
+
+      protected void CONFIRM_2F0( )
+      {
+         BeforeValidate2F85( ) ;
+         if ( AnyError == 0 )
+         {
+            if ( IsDlt( ) )
+            {
+               OnDeleteControls2F85( ) ;
+            }
+            else
+            {
+               CheckExtendedTable2F85( ) ;
+               CloseExtendedTableCursors2F85( ) ;
+            }
+         }
+         if ( AnyError == 0 )
+         {
+            IsConfirmed = 1;
+            AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         }
+      }
+
+      protected void OnDeleteControls2F85( )
+      {
+         /* Using cursor T002F26 */
+         pr_default.execute(24, new Object[] {A12TLId});
+         if ( (pr_default.getStatus(24) != 101) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Tipos de licencia por liquidación"}), "CannotDeleteReferencedRecord", 1, "");
+            AnyError = 1;
+         }
+         pr_default.close(24);
+         /* Using cursor T002F27 */
+         pr_default.execute(25, new Object[] {A12TLId});
+         if ( (pr_default.getStatus(25) != 101) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Configuración de liquidaciones"}), "CannotDeleteReferencedRecord", 1, "");
+            AnyError = 1;
+         }
+         pr_default.close(25);
+         /* Using cursor T002F28 */
+         pr_default.execute(26, new Object[] {A12TLId});
+         if ( (pr_default.getStatus(26) != 101) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Movimientos"}), "CannotDeleteReferencedRecord", 1, "");
+            AnyError = 1;
+         }
+         pr_default.close(26);
+         /* Using cursor T002F29 */
+         pr_default.execute(27, new Object[] {A12TLId});
+         if ( (pr_default.getStatus(27) != 101) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Historia de liquidaciones"}), "CannotDeleteReferencedRecord", 1, "");
+            AnyError = 1;
+         }
+         pr_default.close(27);
+         /* Using cursor T002F30 */
+         pr_default.execute(28, new Object[] {A12TLId});
+         if ( (pr_default.getStatus(28) != 101) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Historia de liquidaciones por funcionario"}), "CannotDeleteReferencedRecord", 1, "");
+            AnyError = 1;
+         }
+         pr_default.close(28);
+         /* Using cursor T002F31 */
+         pr_default.execute(29, new Object[] {A12TLId});
+         if ( (pr_default.getStatus(29) != 101) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Acumuladores"}), "CannotDeleteReferencedRecord", 1, "");
+            AnyError = 1;
+         }
+         pr_default.close(29);
+      }
+
+      protected void delete( )
+      {
+         BeforeValidate2F85( ) ;
+         if ( AnyError == 0 )
+         {
+            CheckOptimisticConcurrency2F85( ) ;
+         }
+         if ( AnyError == 0 )
+         {
+            OnDeleteControls2F85( ) ;
+            AfterConfirm2F85( ) ;
+            if ( AnyError == 0 )
+            {
+               /* Using cursor T002F20 */
+               pr_default.execute(18, new Object[] {A12TLId});
+               pr_default.close(18);
+               dsDefault.SmartCacheProvider.SetUpdated("TipLiqui");
+               endTrnMsgTxt = context.GetMessage( "GXM_sucdeleted", "");
+               endTrnMsgCod = "SuccessfullyDeleted";
+               ResetCaption2F0( ) ;
+            }
+         }
+         EndLevel2F85( ) ;
+         if ( AnyError == 0 )
+         {
+            /* The row is gone: the form is left empty */
+            InitAll2F85( ) ;
+            Z12TLId = "";
+         }
+      }
+
+      protected void EndLevel2F85( )
+      {
+         pr_default.close(0);
+         if ( AnyError == 0 )
+         {
+            trnEnded = 1;
+            context.CommitDataStores("ttipoliquidacion",pr_default);
+            GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "", true);
+         }
+         else
+         {
+            context.RollbackDataStores("ttipoliquidacion",pr_default);
+         }
+         IsModified = 0;
+      }
+
+      protected void AfterTrn( )
+      {
+         if ( trnEnded == 1 )
+         {
+            trnEnded = 0;
+            if ( IsIns( ) )
+            {
+               /* Clear the form for the next one */
+               InitAll2F85( ) ;
+               Z12TLId = "";
+            }
+         }
+      }
+
+      protected void ScanStart2F85( )
+      {
+         /* Using cursor T002F32 */
+         pr_default.execute(30, new Object[] {});
+         RcdFound85 = 0;
+         if ( (pr_default.getStatus(30) != 101) )
+         {
+            RcdFound85 = 1;
+            A12TLId = T002F32_A12TLId[0];
+            AssignAttri("", false, "A12TLId", A12TLId);
+         }
+      }
+
+      protected void ScanNext2F85( )
+      {
+         pr_default.readNext(30);
+         RcdFound85 = 0;
+         if ( (pr_default.getStatus(30) != 101) )
+         {
+            RcdFound85 = 1;
+            A12TLId = T002F32_A12TLId[0];
+            AssignAttri("", false, "A12TLId", A12TLId);
+         }
+      }
+
+      protected void ScanEnd2F85( )
+      {
+         pr_default.close(30);
       }
    }
 

@@ -11,12 +11,8 @@ using System ;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using System.Web.SessionState;
-using GeneXus.Http.Client;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Data;
@@ -708,6 +704,285 @@ namespace GeneXus.Programs
       /// Form is a GXWebForm.
       /// </summary>
       private GXWebForm Form ;
+   }
+
+   public class ttipoliquidacion__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         ,new ForEachCursor(def[1])
+         ,new ForEachCursor(def[2])
+         ,new ForEachCursor(def[3])
+         ,new ForEachCursor(def[4])
+         ,new ForEachCursor(def[5])
+         ,new ForEachCursor(def[6])
+         ,new ForEachCursor(def[7])
+         ,new ForEachCursor(def[8])
+         ,new ForEachCursor(def[9])
+         ,new ForEachCursor(def[10])
+         ,new ForEachCursor(def[11])
+         ,new ForEachCursor(def[12])
+         ,new ForEachCursor(def[13])
+         ,new ForEachCursor(def[14])
+         ,new ForEachCursor(def[15])
+         ,new UpdateCursor(def[16])
+         ,new UpdateCursor(def[17])
+         ,new UpdateCursor(def[18])
+         ,new ForEachCursor(def[19])
+         ,new ForEachCursor(def[20])
+         ,new ForEachCursor(def[21])
+         ,new ForEachCursor(def[22])
+         ,new ForEachCursor(def[23])
+         ,new ForEachCursor(def[24])
+         ,new ForEachCursor(def[25])
+         ,new ForEachCursor(def[26])
+         ,new ForEachCursor(def[27])
+         ,new ForEachCursor(def[28])
+         ,new ForEachCursor(def[29])
+         ,new ForEachCursor(def[30])
+       };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmT002F2;
+            prmT002F2 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F3;
+            prmT002F3 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F4;
+            prmT002F4 = new Object[] {
+            new ParDef("TLConIdAgu",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F5;
+            prmT002F5 = new Object[] {
+            new ParDef("TLConIdDes",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F6;
+            prmT002F6 = new Object[] {
+            new ParDef("TLConIdRes",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F7;
+            prmT002F7 = new Object[] {
+            new ParDef("TLConIdNeg",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F8;
+            prmT002F8 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F9;
+            prmT002F9 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F10;
+            prmT002F10 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F11;
+            prmT002F11 = new Object[] {
+            new ParDef("TLConIdAgu",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F12;
+            prmT002F12 = new Object[] {
+            new ParDef("TLConIdDes",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F13;
+            prmT002F13 = new Object[] {
+            new ParDef("TLConIdRes",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F14;
+            prmT002F14 = new Object[] {
+            new ParDef("TLConIdNeg",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F15;
+            prmT002F15 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F16;
+            prmT002F16 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F17;
+            prmT002F17 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F18;
+            prmT002F18 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0) ,
+            new ParDef("TLDesc",GXType.VarChar,40,0){Nullable=true} ,
+            new ParDef("TLAguinald",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLIncTodas",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLAdelanto",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLRepetir",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLResumir",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLNegativo",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLRechazos",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLIdDescue",GXType.VarChar,10,0){Nullable=true} ,
+            new ParDef("TlNotas",GXType.VarChar,200,0){Nullable=true} ,
+            new ParDef("TLL17829",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLConResRe",GXType.Number,6,2){Nullable=true} ,
+            new ParDef("TLModoRep",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLDtoSinHa",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLNoAcCant",GXType.Int16,1,0) ,
+            new ParDef("TLConIdAgu",GXType.Int16,4,0){Nullable=true} ,
+            new ParDef("TLConIdDes",GXType.Int16,4,0){Nullable=true} ,
+            new ParDef("TLConIdRes",GXType.Int16,4,0){Nullable=true} ,
+            new ParDef("TLConIdNeg",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F19;
+            prmT002F19 = new Object[] {
+            new ParDef("TLDesc",GXType.VarChar,40,0){Nullable=true} ,
+            new ParDef("TLAguinald",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLIncTodas",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLAdelanto",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLRepetir",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLResumir",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLNegativo",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLRechazos",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLIdDescue",GXType.VarChar,10,0){Nullable=true} ,
+            new ParDef("TlNotas",GXType.VarChar,200,0){Nullable=true} ,
+            new ParDef("TLL17829",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLConResRe",GXType.Number,6,2){Nullable=true} ,
+            new ParDef("TLModoRep",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLDtoSinHa",GXType.VarChar,1,0){Nullable=true} ,
+            new ParDef("TLNoAcCant",GXType.Int16,1,0) ,
+            new ParDef("TLConIdAgu",GXType.Int16,4,0){Nullable=true} ,
+            new ParDef("TLConIdDes",GXType.Int16,4,0){Nullable=true} ,
+            new ParDef("TLConIdRes",GXType.Int16,4,0){Nullable=true} ,
+            new ParDef("TLConIdNeg",GXType.Int16,4,0){Nullable=true} ,
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F20;
+            prmT002F20 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F21;
+            prmT002F21 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F22;
+            prmT002F22 = new Object[] {
+            new ParDef("TLConIdAgu",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F23;
+            prmT002F23 = new Object[] {
+            new ParDef("TLConIdDes",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F24;
+            prmT002F24 = new Object[] {
+            new ParDef("TLConIdRes",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F25;
+            prmT002F25 = new Object[] {
+            new ParDef("TLConIdNeg",GXType.Int16,4,0){Nullable=true}
+            };
+            Object[] prmT002F26;
+            prmT002F26 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F27;
+            prmT002F27 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F28;
+            prmT002F28 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F29;
+            prmT002F29 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F30;
+            prmT002F30 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F31;
+            prmT002F31 = new Object[] {
+            new ParDef("TLId",GXType.VarChar,10,0)
+            };
+            Object[] prmT002F32;
+            prmT002F32 = new Object[] {
+            };
+            def= new CursorDef[] {
+                new CursorDef("T002F2", "SELECT TLId, TLDesc, TLAguinald, TLIncTodas, TLAdelanto, TLRepetir, TLResumir, TLNegativo, TLRechazos, TLIdDescue, TlNotas, TLL17829, TLConResRe, TLModoRep, TLDtoSinHa, TLNoAcCant, TLConIdAgu, TLConIdDes, TLConIdRes, TLConIdNeg FROM TipLiqui WHERE TLId = @TLId FOR UPDATE NOWAIT",prmT002F2)
+               ,new CursorDef("T002F3", "SELECT TLId, TLDesc, TLAguinald, TLIncTodas, TLAdelanto, TLRepetir, TLResumir, TLNegativo, TLRechazos, TLIdDescue, TlNotas, TLL17829, TLConResRe, TLModoRep, TLDtoSinHa, TLNoAcCant, TLConIdAgu, TLConIdDes, TLConIdRes, TLConIdNeg FROM TipLiqui WHERE TLId = @TLId",prmT002F3)
+               ,new CursorDef("T002F4", "SELECT ConDesc AS TLConDescA, ConClase AS TLConClase FROM Concepto WHERE ConId = @TLConIdAgu",prmT002F4)
+               ,new CursorDef("T002F5", "SELECT ConDesc AS TLConDescD, ConTipo AS PLConTipoD FROM Concepto WHERE ConId = @TLConIdDes",prmT002F5)
+               ,new CursorDef("T002F6", "SELECT ConDesc AS TLConDescR, ConTipo AS TLConTipoR FROM Concepto WHERE ConId = @TLConIdRes",prmT002F6)
+               ,new CursorDef("T002F7", "SELECT ConDesc AS TLConDescN, ConTipo AS TLConTipoN FROM Concepto WHERE ConId = @TLConIdNeg",prmT002F7)
+               ,new CursorDef("T002F8", "SELECT T2.TLDesc AS TLDescDesc FROM TipLiqui T1 INNER JOIN TipLiqui T2 ON T2.TLId = T1.TLIdDescue WHERE T1.TLId = @TLId",prmT002F8)
+               ,new CursorDef("T002F9", "SELECT T1.TLId, T1.TLDesc, T1.TLAguinald, T1.TLIncTodas, T2.ConDesc AS TLConDescA, T2.ConClase AS TLConClase, T1.TLAdelanto, T3.ConDesc AS TLConDescD, T3.ConTipo AS PLConTipoD, T1.TLRepetir, T1.TLResumir, T4.ConDesc AS TLConDescR, T4.ConTipo AS TLConTipoR, T1.TLNegativo, T5.ConDesc AS TLConDescN, T5.ConTipo AS TLConTipoN, T1.TLRechazos, T1.TLIdDescue, T1.TlNotas, T1.TLL17829, T1.TLConResRe, T1.TLModoRep, T1.TLDtoSinHa, T1.TLNoAcCant, T1.TLConIdAgu, T1.TLConIdDes, T1.TLConIdRes, T1.TLConIdNeg, T6.TLDesc AS TLDescDesc FROM (((((TipLiqui T1 LEFT JOIN Concepto T2 ON T2.ConId = T1.TLConIdAgu) LEFT JOIN Concepto T3 ON T3.ConId = T1.TLConIdDes) LEFT JOIN Concepto T4 ON T4.ConId = T1.TLConIdRes) LEFT JOIN Concepto T5 ON T5.ConId = T1.TLConIdNeg) LEFT JOIN TipLiqui T6 ON T6.TLId = T1.TLIdDescue) WHERE T1.TLId = @TLId ORDER BY T1.TLId",prmT002F9)
+               ,new CursorDef("T002F10", "SELECT T2.TLDesc AS TLDescDesc FROM TipLiqui T1 INNER JOIN TipLiqui T2 ON T2.TLId = T1.TLIdDescue WHERE T1.TLId = @TLId",prmT002F10)
+               ,new CursorDef("T002F11", "SELECT ConDesc AS TLConDescA, ConClase AS TLConClase FROM Concepto WHERE ConId = @TLConIdAgu",prmT002F11)
+               ,new CursorDef("T002F12", "SELECT ConDesc AS TLConDescD, ConTipo AS PLConTipoD FROM Concepto WHERE ConId = @TLConIdDes",prmT002F12)
+               ,new CursorDef("T002F13", "SELECT ConDesc AS TLConDescR, ConTipo AS TLConTipoR FROM Concepto WHERE ConId = @TLConIdRes",prmT002F13)
+               ,new CursorDef("T002F14", "SELECT ConDesc AS TLConDescN, ConTipo AS TLConTipoN FROM Concepto WHERE ConId = @TLConIdNeg",prmT002F14)
+               ,new CursorDef("T002F15", "SELECT TLId FROM TipLiqui WHERE TLId = @TLId",prmT002F15)
+               ,new CursorDef("T002F16", "SELECT TLId FROM TipLiqui WHERE TLId > @TLId ORDER BY TLId",prmT002F16)
+               ,new CursorDef("T002F17", "SELECT TLId FROM TipLiqui WHERE TLId < @TLId ORDER BY TLId DESC",prmT002F17)
+               ,new CursorDef("T002F18", "INSERT INTO TipLiqui(TLId, TLDesc, TLAguinald, TLIncTodas, TLAdelanto, TLRepetir, TLResumir, TLNegativo, TLRechazos, TLIdDescue, TlNotas, TLL17829, TLConResRe, TLModoRep, TLDtoSinHa, TLNoAcCant, TLConIdAgu, TLConIdDes, TLConIdRes, TLConIdNeg) VALUES(@TLId, @TLDesc, @TLAguinald, @TLIncTodas, @TLAdelanto, @TLRepetir, @TLResumir, @TLNegativo, @TLRechazos, @TLIdDescue, @TlNotas, @TLL17829, @TLConResRe, @TLModoRep, @TLDtoSinHa, @TLNoAcCant, @TLConIdAgu, @TLConIdDes, @TLConIdRes, @TLConIdNeg)",prmT002F18)
+               ,new CursorDef("T002F19", "UPDATE TipLiqui SET TLDesc=@TLDesc, TLAguinald=@TLAguinald, TLIncTodas=@TLIncTodas, TLAdelanto=@TLAdelanto, TLRepetir=@TLRepetir, TLResumir=@TLResumir, TLNegativo=@TLNegativo, TLRechazos=@TLRechazos, TLIdDescue=@TLIdDescue, TlNotas=@TlNotas, TLL17829=@TLL17829, TLConResRe=@TLConResRe, TLModoRep=@TLModoRep, TLDtoSinHa=@TLDtoSinHa, TLNoAcCant=@TLNoAcCant, TLConIdAgu=@TLConIdAgu, TLConIdDes=@TLConIdDes, TLConIdRes=@TLConIdRes, TLConIdNeg=@TLConIdNeg WHERE TLId = @TLId",prmT002F19)
+               ,new CursorDef("T002F20", "DELETE FROM TipLiqui WHERE TLId = @TLId",prmT002F20)
+               ,new CursorDef("T002F21", "SELECT T2.TLDesc AS TLDescDesc FROM TipLiqui T1 INNER JOIN TipLiqui T2 ON T2.TLId = T1.TLIdDescue WHERE T1.TLId = @TLId",prmT002F21)
+               ,new CursorDef("T002F22", "SELECT ConDesc AS TLConDescA, ConClase AS TLConClase FROM Concepto WHERE ConId = @TLConIdAgu",prmT002F22)
+               ,new CursorDef("T002F23", "SELECT ConDesc AS TLConDescD, ConTipo AS PLConTipoD FROM Concepto WHERE ConId = @TLConIdDes",prmT002F23)
+               ,new CursorDef("T002F24", "SELECT ConDesc AS TLConDescR, ConTipo AS TLConTipoR FROM Concepto WHERE ConId = @TLConIdRes",prmT002F24)
+               ,new CursorDef("T002F25", "SELECT ConDesc AS TLConDescN, ConTipo AS TLConTipoN FROM Concepto WHERE ConId = @TLConIdNeg",prmT002F25)
+               ,new CursorDef("T002F26", "SELECT TLicId FROM TipLicTL WHERE TLId = @TLId LIMIT 1",prmT002F26)
+               ,new CursorDef("T002F27", "SELECT CfId FROM ConfigLiq WHERE TLId = @TLId LIMIT 1",prmT002F27)
+               ,new CursorDef("T002F28", "SELECT MovId FROM Movimiento WHERE TLId = @TLId LIMIT 1",prmT002F28)
+               ,new CursorDef("T002F29", "SELECT HLCorLiq FROM HisLiq WHERE TLId = @TLId LIMIT 1",prmT002F29)
+               ,new CursorDef("T002F30", "SELECT FunId, HPLFch, HCorLiq, HCorLin FROM HisPLiq WHERE TLId = @TLId LIMIT 1",prmT002F30)
+               ,new CursorDef("T002F31", "SELECT AcuTipo, AcuId FROM Acumulador WHERE TLId = @TLId LIMIT 1",prmT002F31)
+               ,new CursorDef("T002F32", "SELECT TLId FROM TipLiqui ORDER BY TLId",prmT002F32)
+            };
+         }
+      }
+
+      public string getDataStoreName( )
+      {
+         return "DEFAULT";
+      }
+
+   }
+
+   public class ttipoliquidacion__master : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         return new Cursor[] {
+       };
+      }
+
+      public string getDataStoreName( )
+      {
+         return "MASTER";
+      }
+
+   }
+
+   public class ttipoliquidacion__tellavio_master : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         return new Cursor[] {
+       };
+      }
+
+      public string getDataStoreName( )
+      {
+         return "TELLAVIO_MASTER";
+      }
+
    }
 
 }
