@@ -5,9 +5,9 @@
  */
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using GeneXus.Application;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Utils;
 using Npgsql;
 
 namespace GeneXus.Data
@@ -48,7 +48,7 @@ namespace GeneXus.Data
       public GxConnection Open( )
       {
          if (Connection == null)
-            Connection = new GxConnection(ConfigurationManager.AppSettings["Connection-" + Name]);
+            Connection = new GxConnection(Config.GetValue("Connection-" + Name));
          return Connection;
       }
 

@@ -78,6 +78,17 @@ namespace GeneXus.Utils
       }
    }
 
+   /// <summary>The application's settings (appSettings of its configuration file).</summary>
+   public static class Config
+   {
+      /// <summary>Read from the configuration file of the application domain itself when the host's
+      /// configuration system has not loaded it (as in a test host).</summary>
+      public static string GetValue(string name)
+      {
+         return ConfigurationManager.AppSettings[name] ?? ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None).AppSettings.Settings[name]?.Value;
+      }
+   }
+
    public class GXProperties
    {
       private readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
@@ -134,7 +145,7 @@ namespace GeneXus.Encryption
    {
       public static string GetServerKey( )
       {
-         return ConfigurationManager.AppSettings["ServerKey"];
+         return GeneXus.Utils.Config.GetValue("ServerKey");
       }
 
       public static string GetRandomKey( )

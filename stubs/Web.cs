@@ -270,14 +270,14 @@ namespace GeneXus.WebControls
          string script;
          using (var reader = new StreamReader(typeof(GxWebStd).Assembly.GetManifestResourceStream("gxstub.js")))
             script = reader.ReadToEnd();
-         context.WriteHtmlText("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"><title>" + HttpUtility.HtmlEncode(title) + "</title><script>" + script + "</script>");
+         context.WriteHtmlText("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"><title>" + Enc(title) + "</title><script>" + script + "</script>");
       }
 
       public static void gx_msg_list(GxContext context)
       {
          context.WriteHtmlText("<div id=\"gxErrorViewer\">");
          foreach (msglist.Item item in context.GX_msglist.Items)
-            context.WriteHtmlText("<div class=\"" + (item.Type == 1 ? "gx-error-message" : "gx-info-message") + "\">" + HttpUtility.HtmlEncode(item.Text) + "</div>");
+            context.WriteHtmlText("<div class=\"" + (item.Type == 1 ? "gx-error-message" : "gx-info-message") + "\">" + Enc(item.Text) + "</div>");
          context.WriteHtmlText("</div>");
       }
 
@@ -288,7 +288,7 @@ namespace GeneXus.WebControls
 
       public static void gx_label_ctrl(GxContext context, string name, string caption)
       {
-         context.WriteHtmlText("<span id=\"" + name + "\" class=\"TextBlock\">" + HttpUtility.HtmlEncode(caption) + "</span>");
+         context.WriteHtmlText("<span id=\"" + name + "\" class=\"TextBlock\">" + Enc(caption) + "</span>");
       }
 
       public static void gx_single_line_edit(GxContext context, string name, string value, int length, int enabled, int backColor, string jsonclick)
@@ -298,20 +298,20 @@ namespace GeneXus.WebControls
 
       public static void gx_html_textarea(GxContext context, string name, string value, int length, int enabled, int backColor)
       {
-         context.WriteHtmlText("<textarea name=\"" + name + "\" id=\"" + name + "\" rows=\"3\" cols=\"60\" maxlength=\"" + length + "\" style=\"background-color:" + Color(backColor) + "\"" + Off(enabled, "readonly") + ">" + HttpUtility.HtmlEncode(StringUtil.RTrim(value)) + "</textarea>");
+         context.WriteHtmlText("<textarea name=\"" + name + "\" id=\"" + name + "\" rows=\"3\" cols=\"60\" maxlength=\"" + length + "\" style=\"background-color:" + Color(backColor) + "\"" + Off(enabled, "readonly") + ">" + Enc(StringUtil.RTrim(value)) + "</textarea>");
       }
 
       /// <summary>A ticked box posts "S".</summary>
       public static void gx_checkbox_ctrl(GxContext context, GXCheckbox chk, string value)
       {
-         context.WriteHtmlText("<label><input type=\"checkbox\" name=\"" + chk.Name + "\" id=\"" + chk.Name + "\" value=\"S\"" + (StringUtil.StrCmp(value, "S") == 0 ? " checked" : "") + Off(chk.Enabled, "disabled") + "> " + HttpUtility.HtmlEncode(chk.Caption) + "</label>");
+         context.WriteHtmlText("<label><input type=\"checkbox\" name=\"" + chk.Name + "\" id=\"" + chk.Name + "\" value=\"S\"" + (StringUtil.StrCmp(value, "S") == 0 ? " checked" : "") + Off(chk.Enabled, "disabled") + "> " + Enc(chk.Caption) + "</label>");
       }
 
       public static void gx_combobox_ctrl(GxContext context, GXCombobox cmb, string value)
       {
          context.WriteHtmlText("<select name=\"" + cmb.Name + "\" id=\"" + cmb.Name + "\"" + Off(cmb.Enabled, "disabled") + ">");
          foreach (var item in cmb.Items)
-            context.WriteHtmlText("<option value=\"" + Enc(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value) + "</option>");
+            context.WriteHtmlText("<option value=\"" + Enc(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + Enc(item.Value) + "</option>");
          context.WriteHtmlText("</select>");
       }
 
@@ -319,7 +319,7 @@ namespace GeneXus.WebControls
       {
          context.WriteHtmlText("<span id=\"" + rad.Name + "\">");
          foreach (var item in rad.Items)
-            context.WriteHtmlText("<label><input type=\"radio\" name=\"" + rad.Name + "\" value=\"" + Enc(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " checked" : "") + Off(rad.Enabled, "disabled") + "> " + HttpUtility.HtmlEncode(item.Value) + "</label> ");
+            context.WriteHtmlText("<label><input type=\"radio\" name=\"" + rad.Name + "\" value=\"" + Enc(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " checked" : "") + Off(rad.Enabled, "disabled") + "> " + Enc(item.Value) + "</label> ");
          context.WriteHtmlText("</span>");
       }
 
