@@ -128,7 +128,9 @@ esac
 # --- test or serve -------------------------------------------------------------------------
 if [ "$MODE" = test ]; then
     rc=0
-    dotnet test tests/ttipoliquidacion.Tests.csproj -nologo || rc=$?
+    dotnet test tests/ttipoliquidacion.Tests.csproj -nologo | tee "$RUN/test.log" || rc=$?
+    # the runner's summary as a plain closing line: "N passed, N failed"
+    sed -n 's/.*Failed: *\([0-9]*\), Passed: *\([0-9]*\),.*/\2 passed, \1 failed/p' "$RUN/test.log" | tail -n 1
     exit "$rc"
 fi
 say "serving $URL (Ctrl-C stops)"
