@@ -42,10 +42,18 @@ namespace GeneXus.Http
          context.StartSession();
          SetQueryString(httpContext.Request.Url.Query.TrimStart('?'));
          string ajaxEvent = cgiGet("gxajaxEvt");
-         if (ajaxEvent.Length > 0)
-            AjaxEvent(ajaxEvent);
-         else
-            webExecute();
+         try
+         {
+            if (ajaxEvent.Length > 0)
+               AjaxEvent(ajaxEvent);
+            else
+               webExecute();
+         }
+         finally
+         {
+            /* The request's transaction ends with it, even when the page failed */
+            context.CloseConnections();
+         }
       }
 
       private static readonly Regex parDef = new Regex(@"\{av:'([^']*)'(?:,fld:'([^']*)')?(?:,pic:'([^']*)')?\}");
