@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
          bodyStyle = "background-color:#" + Form.Backcolor.ToString("X6") + ";color:#" + Form.Textcolor.ToString("X6");
          context.WriteHtmlText( "</head><body style=\"" + bodyStyle + "\">") ;
          context.WriteHtmlText( Form.Headerrawhtml) ;
-         FormProcess = " id=\"MAINFORM\" method=\"post\" action=\"" + formatLink("ttipoliquidacion.aspx") + "\"";
+         FormProcess = " id=\"" + Form.Internalname + "\" method=\"post\" action=\"" + formatLink("ttipoliquidacion.aspx") + "\"";
          context.WriteHtmlText( "<form" + FormProcess + "><h1>" + Form.Caption + "</h1>") ;
          GxWebStd.gx_msg_list( context);
          bttBtn_first_Jsonclick = "gx.evt('FIRST')";

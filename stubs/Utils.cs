@@ -117,8 +117,6 @@ namespace GeneXus.Utils
 
       public int DisplayMode { get; set; }
 
-      public int ItemCount => Items.Count;
-
       public void addItem(string text, string id, int type, string att, bool isEndTrn)
       {
          Items.Add(new Item { Text = text, Id = id, Type = type, Att = att });

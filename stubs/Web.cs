@@ -170,8 +170,6 @@ namespace GeneXus.Http
 
       protected string Decrypt64(string text, string key) => Crypto.Decrypt64(text, key);
 
-      protected string Encrypt64(string text, string key) => Crypto.Encrypt64(text, key);
-
       protected string UriEncrypt64(string text, string key) => Crypto.Encrypt64(text, key).Replace('+', '-').Replace('/', '_');
 
       protected string UriDecrypt64(string text, string key) => Crypto.Decrypt64(text.Replace('-', '+').Replace('_', '/'), key);
@@ -216,8 +214,6 @@ namespace GeneXus.Http
       public int Count => items.Count;
 
       public string Item(int index) => items[index - 1];
-
-      public void Add(string item) => items.Add(item);
    }
 }
 

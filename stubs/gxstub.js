@@ -2,7 +2,7 @@
    event, and posts a field's validation event, showing the values and messages that come back. */
 var gx = {
   evt: function (name) {
-    var f = document.getElementById('MAINFORM');
+    var f = document.forms[0];
     f.elements['_EventName'].value = name;
     f.submit();
   },
@@ -13,7 +13,7 @@ var gx = {
     });
   },
   valid: function (name) {
-    var f = document.getElementById('MAINFORM'), data = new URLSearchParams(new FormData(f));
+    var f = document.forms[0], data = new URLSearchParams(new FormData(f));
     data.set('gxajaxEvt', name);
     fetch(f.getAttribute('action'), { method: 'POST', body: data }).then(function (r) { return r.json(); }).then(function (r) {
       Object.keys(r.values).forEach(function (fld) {

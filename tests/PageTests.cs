@@ -202,7 +202,7 @@ namespace TTipoLiquidacion.Tests
          Assert.Equal("Liquidación A1", Db.Row("A1")["tldesc"]);
          Assert.Contains("Tipo de liquidación", b.Post("HELP").Html);
          Assert.Contains("Verificar", b.Html);
-         Assert.DoesNotContain("MAINFORM", b.Html);
+         Assert.DoesNotContain("<form", b.Html);
       }
 
       [Fact]
