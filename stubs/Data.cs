@@ -135,7 +135,7 @@ namespace GeneXus.Data.NTier
    {
    }
 
-   public enum GXType { Char, VarChar, Int16, Int32, Number, Date }
+   public enum GXType { VarChar, Int16, Number }
 
    public class ParDef
    {
