@@ -21,6 +21,7 @@ listening() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 # --- stop on exit what this script started -------------------------------------------------
 PG_STARTED="" FCGI_PGID="" NGINX_STARTED="" SLEEP_PID=""
 cleanup() {
+    trap - EXIT
     set +e
     [ -n "$SLEEP_PID" ] && kill "$SLEEP_PID" 2>/dev/null
     if [ -n "$NGINX_STARTED" ] && [ -f "$RUN/nginx.pid" ]; then
