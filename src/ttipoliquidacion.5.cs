@@ -98,7 +98,6 @@ namespace GeneXus.Programs {
          initialize_properties( ) ;
          GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
          gxfirstwebparm = GetFirstPar( "TLId");
-         gxfirstwebparm_bkp = gxfirstwebparm;
          if ( StringUtil.StrCmp(gxfirstwebparm, "gxLoad_7") == 0 )
          {
             A12TLId = GetNextPar( );
