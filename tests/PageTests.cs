@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Net;
 using Xunit;
 
@@ -10,7 +11,7 @@ namespace TTipoLiquidacion.Tests
    {
       private static readonly string[] Concepts = { "TLCONIDAGU", "1", "TLCONIDDES", "2", "TLCONIDRES", "3", "TLCONIDNEG", "4" };
 
-      private static string[] With(params string[] edits) => edits.Length == 0 ? Concepts : System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(Concepts, edits));
+      private static string[] With(params string[] edits) => Concepts.Concat(edits).ToArray();
 
       public PageTests( )
       {
