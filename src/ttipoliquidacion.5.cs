@@ -276,6 +276,13 @@ namespace GeneXus.Programs {
             n913TLL17829 = false;
             A1063TLConResRe = NumberUtil.Val( cgiGet( edtTLConResRe_Internalname), ".");
             n1063TLConResRe = false;
+            if ( ( A1063TLConResRe < -9999.99m ) || ( A1063TLConResRe > 9999.99m ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "TLCONRESRE");
+               AnyError = 1;
+               GX_FocusControl = edtTLConResRe_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            }
             A1064TLModoRep = cgiGet( radTLModoRep_Internalname);
             n1064TLModoRep = false;
             A1065TLDtoSinHa = ((StringUtil.StrCmp(cgiGet( chkTLDtoSinHa_Internalname), "S")==0) ? "S" : "N");

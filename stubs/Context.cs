@@ -48,10 +48,10 @@ namespace GeneXus.Application
       }
 
       /// <summary>Gives the request a session key, kept encrypted with the server key in the
-      /// GX_SESSION_ID cookie, when it brings none.</summary>
+      /// GX_SESSION_ID cookie, when it brings none made with this server key.</summary>
       public void StartSession( )
       {
-         if (string.IsNullOrEmpty(GetCookie("GX_SESSION_ID")))
+         if (Crypto.Decrypt64(GetCookie("GX_SESSION_ID"), Crypto.GetServerKey()).Length != 32)
             SetCookie("GX_SESSION_ID", Crypto.Encrypt64(Crypto.GetRandomKey(), Crypto.GetServerKey()));
       }
 

@@ -142,9 +142,13 @@ namespace GeneXus.Data.NTier
       public ParDef(string name, GXType type, int length, int decimals)
       {
          Name = name;
+         Type = type;
+         Length = length;
       }
 
       public string Name { get; }
+      public GXType Type { get; }
+      public int Length { get; }
 
       /// <summary>A nullable parameter takes two values: its null flag, then its value.</summary>
       public bool Nullable { get; set; }
@@ -235,7 +239,10 @@ namespace GeneXus.Data.NTier
          {
             bool isNull = par.Nullable && (bool)parms[k++];
             object value = parms[k++];
-            cmd.Parameters.AddWithValue(par.Name, isNull || value == null ? DBNull.Value : value);
+            NpgsqlParameter p = cmd.Parameters.AddWithValue(par.Name, isNull || value == null ? DBNull.Value : value);
+            /* A text longer than its column is cut to the column's length */
+            if (par.Type == GXType.VarChar)
+               p.Size = par.Length;
          }
          try
          {

@@ -205,6 +205,7 @@ namespace GeneXus.Resources
          ["GXM_norectobrow"] = "No hay más registros para recorrer.",
          ["GXM_lock"] = "El registro de {0} está bloqueado por otra transacción.",
          ["GXM_waschg"] = "El registro de {0} fue modificado por otro usuario después de leído.",
+         ["GXM_badnum"] = "El valor numérico no es válido.",
          ["GXM_unexp"] = "Ocurrió un error inesperado.",
          ["GXM_sucadded"] = "El registro fue agregado.",
          ["GXM_sucupdated"] = "El registro fue modificado.",

@@ -1,5 +1,7 @@
 using System.Linq;
 using System.Net;
+using System.Net.Http;
+using GeneXus.Encryption;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -32,6 +34,10 @@ namespace TTipoLiquidacion.Tests
          foreach (string button in new[] { "FIRST", "PREVIOUS", "NEXT", "LAST", "SELECT", "GET", "ENTER", "CHECK", "CANCEL", "HELP" })
             Assert.Matches("<input type=\"button\" name=\"BTN_" + button + "\" id=\"BTN_" + button + "\" value=\"[^\"]+\" onclick=\"gx.evt\\(&#39;" + button + "&#39;\\)\">", b.Html);
          Assert.Matches("name=\"BTN_DELETE\"[^>]* disabled>", b.Html);
+
+         var foreign = new HttpRequestMessage(HttpMethod.Get, Browser.Url);
+         foreign.Headers.Add("Cookie", "GX_SESSION_ID=" + Crypto.Encrypt64(Crypto.GetRandomKey(), Crypto.GetRandomKey()));
+         Assert.Equal(HttpStatusCode.OK, new HttpClient().SendAsync(foreign).Result.StatusCode);
       }
 
       [Fact]
@@ -87,6 +93,18 @@ namespace TTipoLiquidacion.Tests
          var row = Db.Row("N9");
          Assert.Equal(new object[] { "Nueva", "S", "T", "S", "S", "S", "S", "S", "A1", "Notas", "M", 3.25m, "R", "S", (short)1, (short)2, (short)3, (short)4 },
             new[] { row["tldesc"], row["tlaguinald"], row["tlinctodas"], row["tladelanto"], row["tlrepetir"], row["tlresumir"], row["tlnegativo"], row["tlrechazos"], row["tliddescue"], row["tlnotas"], row["tll17829"], row["tlconresre"], row["tlmodorep"], row["tldtosinha"], row["tlconidagu"], row["tlconiddes"], row["tlconidres"], row["tlconidneg"] });
+      }
+
+      [Fact]
+      public void Insert_RefusesAnAmountTooLargeForItsColumn_AndKeepsFullNotesWithinTheirs( )
+      {
+         var b = new Browser().Open().Post("ENTER", With("TLID", "N9", "TLCONRESRE", "10000"));
+         Assert.Equal(new[] { "El valor numérico no es válido." }, b.Messages);
+         Assert.Null(Db.Row("N9"));
+         /* a browser counts a line break as one of the 200 characters, and posts it as two */
+         b.Post("ENTER", With("TLID", "N9", "TLCONRESRE", "9999", "TLNOTAS", new string('a', 99) + "\r\n" + new string('b', 100)));
+         Assert.Equal(new[] { "El registro fue agregado." }, b.Messages);
+         Assert.Equal(200, ((string)Db.Row("N9")["tlnotas"]).Length);
       }
 
       [Fact]
