@@ -474,7 +474,7 @@ namespace GeneXus.Programs {
                   BeforeInsert2F85( ) ;
                   if ( AnyError == 0 )
                   {
-                     /* Using cursor T002F3 */
+                     /* Using cursor T002F18 */
                      pr_default.execute(16, new Object[] {A12TLId, n13TLDesc, A13TLDesc, n1046TLAguinald, A1046TLAguinald, n899TLIncTodas, A899TLIncTodas, n898TLAdelanto, A898TLAdelanto, n1053TLRepetir, A1053TLRepetir, n1054TLResumir, A1054TLResumir, n896TLNegativo, A896TLNegativo, n897TLRechazos, A897TLRechazos, n914TLIdDescue, A914TLIdDescue, n1061TlNotas, A1061TlNotas, n913TLL17829, A913TLL17829, n1063TLConResRe, A1063TLConResRe, n1064TLModoRep, A1064TLModoRep, n1065TLDtoSinHa, A1065TLDtoSinHa, A1351TLNoAcCant, n1047TLConIdAgu, A1047TLConIdAgu, n1050TLConIdDes, A1050TLConIdDes, n1055TLConIdRes, A1055TLConIdRes, n1058TLConIdNeg, A1058TLConIdNeg});
                      pr_default.close(16);
                      dsDefault.SmartCacheProvider.SetUpdated("TipLiqui");
@@ -527,7 +527,7 @@ namespace GeneXus.Programs {
                   BeforeUpdate2F85( ) ;
                   if ( AnyError == 0 )
                   {
-                     /* Using cursor T002F4 */
+                     /* Using cursor T002F19 */
                      pr_default.execute(17, new Object[] {n13TLDesc, A13TLDesc, n1046TLAguinald, A1046TLAguinald, n899TLIncTodas, A899TLIncTodas, n898TLAdelanto, A898TLAdelanto, n1053TLRepetir, A1053TLRepetir, n1054TLResumir, A1054TLResumir, n896TLNegativo, A896TLNegativo, n897TLRechazos, A897TLRechazos, n914TLIdDescue, A914TLIdDescue, n1061TlNotas, A1061TlNotas, n913TLL17829, A913TLL17829, n1063TLConResRe, A1063TLConResRe, n1064TLModoRep, A1064TLModoRep, n1065TLDtoSinHa, A1065TLDtoSinHa, A1351TLNoAcCant, n1047TLConIdAgu, A1047TLConIdAgu, n1050TLConIdDes, A1050TLConIdDes, n1055TLConIdRes, A1055TLConIdRes, n1058TLConIdNeg, A1058TLConIdNeg, A12TLId});
                      pr_default.close(17);
                      dsDefault.SmartCacheProvider.SetUpdated("TipLiqui");
