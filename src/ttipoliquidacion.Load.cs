@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A1051TLConDescD", A1051TLConDescD);
             A1052PLConTipoD = T002F9_A1052PLConTipoD[0];
             n1052PLConTipoD = T002F9_n1052PLConTipoD[0];
-            AssignAttri("", false, "A1052PLConTipoD", StringUtil.Str( (decimal)(A1052PLConTipoD), 1, 0));
+            AssignAttri("", false, "A1052PLConTipoD", StringUtil.Str( A1052PLConTipoD, 1, 0));
             A1053TLRepetir = T002F9_A1053TLRepetir[0];
             n1053TLRepetir = T002F9_n1053TLRepetir[0];
             AssignAttri("", false, "A1053TLRepetir", A1053TLRepetir);
@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A1056TLConDescR", A1056TLConDescR);
             A1057TLConTipoR = T002F9_A1057TLConTipoR[0];
             n1057TLConTipoR = T002F9_n1057TLConTipoR[0];
-            AssignAttri("", false, "A1057TLConTipoR", StringUtil.Str( (decimal)(A1057TLConTipoR), 1, 0));
+            AssignAttri("", false, "A1057TLConTipoR", StringUtil.Str( A1057TLConTipoR, 1, 0));
             A896TLNegativo = T002F9_A896TLNegativo[0];
             n896TLNegativo = T002F9_n896TLNegativo[0];
             AssignAttri("", false, "A896TLNegativo", A896TLNegativo);
@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A1059TLConDescN", A1059TLConDescN);
             A1060TLConTipoN = T002F9_A1060TLConTipoN[0];
             n1060TLConTipoN = T002F9_n1060TLConTipoN[0];
-            AssignAttri("", false, "A1060TLConTipoN", StringUtil.Str( (decimal)(A1060TLConTipoN), 1, 0));
+            AssignAttri("", false, "A1060TLConTipoN", StringUtil.Str( A1060TLConTipoN, 1, 0));
             A897TLRechazos = T002F9_A897TLRechazos[0];
             n897TLRechazos = T002F9_n897TLRechazos[0];
             AssignAttri("", false, "A897TLRechazos", A897TLRechazos);
@@ -92,16 +92,16 @@ namespace GeneXus.Programs {
             A1351TLNoAcCant = T002F9_A1351TLNoAcCant[0];
             A1047TLConIdAgu = T002F9_A1047TLConIdAgu[0];
             n1047TLConIdAgu = T002F9_n1047TLConIdAgu[0];
-            AssignAttri("", false, "A1047TLConIdAgu", StringUtil.LTrimStr( (decimal)(A1047TLConIdAgu), 4, 0));
+            AssignAttri("", false, "A1047TLConIdAgu", StringUtil.LTrimStr( A1047TLConIdAgu, 4, 0));
             A1050TLConIdDes = T002F9_A1050TLConIdDes[0];
             n1050TLConIdDes = T002F9_n1050TLConIdDes[0];
-            AssignAttri("", false, "A1050TLConIdDes", StringUtil.LTrimStr( (decimal)(A1050TLConIdDes), 4, 0));
+            AssignAttri("", false, "A1050TLConIdDes", StringUtil.LTrimStr( A1050TLConIdDes, 4, 0));
             A1055TLConIdRes = T002F9_A1055TLConIdRes[0];
             n1055TLConIdRes = T002F9_n1055TLConIdRes[0];
-            AssignAttri("", false, "A1055TLConIdRes", StringUtil.LTrimStr( (decimal)(A1055TLConIdRes), 4, 0));
+            AssignAttri("", false, "A1055TLConIdRes", StringUtil.LTrimStr( A1055TLConIdRes, 4, 0));
             A1058TLConIdNeg = T002F9_A1058TLConIdNeg[0];
             n1058TLConIdNeg = T002F9_n1058TLConIdNeg[0];
-            AssignAttri("", false, "A1058TLConIdNeg", StringUtil.LTrimStr( (decimal)(A1058TLConIdNeg), 4, 0));
+            AssignAttri("", false, "A1058TLConIdNeg", StringUtil.LTrimStr( A1058TLConIdNeg, 4, 0));
             A1062TLDescDesc = T002F9_A1062TLDescDesc[0];
             n1062TLDescDesc = T002F9_n1062TLDescDesc[0];
             AssignAttri("", false, "A1062TLDescDesc", A1062TLDescDesc);
@@ -171,7 +171,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A1051TLConDescD", A1051TLConDescD);
          A1052PLConTipoD = T002F5_A1052PLConTipoD[0];
          n1052PLConTipoD = T002F5_n1052PLConTipoD[0];
-         AssignAttri("", false, "A1052PLConTipoD", StringUtil.Str( (decimal)(A1052PLConTipoD), 1, 0));
+         AssignAttri("", false, "A1052PLConTipoD", StringUtil.Str( A1052PLConTipoD, 1, 0));
          pr_default.close(3);
          /* Using cursor T002F6 */
          pr_default.execute(4, new Object[] {n1055TLConIdRes, A1055TLConIdRes});
@@ -187,7 +187,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A1056TLConDescR", A1056TLConDescR);
          A1057TLConTipoR = T002F6_A1057TLConTipoR[0];
          n1057TLConTipoR = T002F6_n1057TLConTipoR[0];
-         AssignAttri("", false, "A1057TLConTipoR", StringUtil.Str( (decimal)(A1057TLConTipoR), 1, 0));
+         AssignAttri("", false, "A1057TLConTipoR", StringUtil.Str( A1057TLConTipoR, 1, 0));
          pr_default.close(4);
          /* Using cursor T002F7 */
          pr_default.execute(5, new Object[] {n1058TLConIdNeg, A1058TLConIdNeg});
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A1059TLConDescN", A1059TLConDescN);
          A1060TLConTipoN = T002F7_A1060TLConTipoN[0];
          n1060TLConTipoN = T002F7_n1060TLConTipoN[0];
-         AssignAttri("", false, "A1060TLConTipoN", StringUtil.Str( (decimal)(A1060TLConTipoN), 1, 0));
+         AssignAttri("", false, "A1060TLConTipoN", StringUtil.Str( A1060TLConTipoN, 1, 0));
          pr_default.close(5);
       }
 
@@ -293,10 +293,10 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A1051TLConDescD", A1051TLConDescD);
          A1052PLConTipoD = T002F12_A1052PLConTipoD[0];
          n1052PLConTipoD = T002F12_n1052PLConTipoD[0];
-         AssignAttri("", false, "A1052PLConTipoD", StringUtil.Str( (decimal)(A1052PLConTipoD), 1, 0));
+         AssignAttri("", false, "A1052PLConTipoD", StringUtil.Str( A1052PLConTipoD, 1, 0));
          GxWebStd.set_html_headers( context, 0, "", "");
          context.GX_webresponse.AddString("[[");
-         context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A1051TLConDescD))+"\""+","+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1052PLConTipoD), 1, 0, ".", "")))+"\"");
+         context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A1051TLConDescD))+"\""+","+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A1052PLConTipoD, 1, 0, ".", "")))+"\"");
          context.GX_webresponse.AddString("]");
          if ( (pr_default.getStatus(10) == 101) )
          {
@@ -322,10 +322,10 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A1056TLConDescR", A1056TLConDescR);
          A1057TLConTipoR = T002F13_A1057TLConTipoR[0];
          n1057TLConTipoR = T002F13_n1057TLConTipoR[0];
-         AssignAttri("", false, "A1057TLConTipoR", StringUtil.Str( (decimal)(A1057TLConTipoR), 1, 0));
+         AssignAttri("", false, "A1057TLConTipoR", StringUtil.Str( A1057TLConTipoR, 1, 0));
          GxWebStd.set_html_headers( context, 0, "", "");
          context.GX_webresponse.AddString("[[");
-         context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A1056TLConDescR))+"\""+","+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1057TLConTipoR), 1, 0, ".", "")))+"\"");
+         context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A1056TLConDescR))+"\""+","+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A1057TLConTipoR, 1, 0, ".", "")))+"\"");
          context.GX_webresponse.AddString("]");
          if ( (pr_default.getStatus(11) == 101) )
          {
@@ -351,10 +351,10 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A1059TLConDescN", A1059TLConDescN);
          A1060TLConTipoN = T002F14_A1060TLConTipoN[0];
          n1060TLConTipoN = T002F14_n1060TLConTipoN[0];
-         AssignAttri("", false, "A1060TLConTipoN", StringUtil.Str( (decimal)(A1060TLConTipoN), 1, 0));
+         AssignAttri("", false, "A1060TLConTipoN", StringUtil.Str( A1060TLConTipoN, 1, 0));
          GxWebStd.set_html_headers( context, 0, "", "");
          context.GX_webresponse.AddString("[[");
-         context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A1059TLConDescN))+"\""+","+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1060TLConTipoN), 1, 0, ".", "")))+"\"");
+         context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A1059TLConDescN))+"\""+","+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A1060TLConTipoN, 1, 0, ".", "")))+"\"");
          context.GX_webresponse.AddString("]");
          if ( (pr_default.getStatus(12) == 101) )
          {
@@ -434,16 +434,16 @@ namespace GeneXus.Programs {
             A1351TLNoAcCant = T002F3_A1351TLNoAcCant[0];
             A1047TLConIdAgu = T002F3_A1047TLConIdAgu[0];
             n1047TLConIdAgu = T002F3_n1047TLConIdAgu[0];
-            AssignAttri("", false, "A1047TLConIdAgu", StringUtil.LTrimStr( (decimal)(A1047TLConIdAgu), 4, 0));
+            AssignAttri("", false, "A1047TLConIdAgu", StringUtil.LTrimStr( A1047TLConIdAgu, 4, 0));
             A1050TLConIdDes = T002F3_A1050TLConIdDes[0];
             n1050TLConIdDes = T002F3_n1050TLConIdDes[0];
-            AssignAttri("", false, "A1050TLConIdDes", StringUtil.LTrimStr( (decimal)(A1050TLConIdDes), 4, 0));
+            AssignAttri("", false, "A1050TLConIdDes", StringUtil.LTrimStr( A1050TLConIdDes, 4, 0));
             A1055TLConIdRes = T002F3_A1055TLConIdRes[0];
             n1055TLConIdRes = T002F3_n1055TLConIdRes[0];
-            AssignAttri("", false, "A1055TLConIdRes", StringUtil.LTrimStr( (decimal)(A1055TLConIdRes), 4, 0));
+            AssignAttri("", false, "A1055TLConIdRes", StringUtil.LTrimStr( A1055TLConIdRes, 4, 0));
             A1058TLConIdNeg = T002F3_A1058TLConIdNeg[0];
             n1058TLConIdNeg = T002F3_n1058TLConIdNeg[0];
-            AssignAttri("", false, "A1058TLConIdNeg", StringUtil.LTrimStr( (decimal)(A1058TLConIdNeg), 4, 0));
+            AssignAttri("", false, "A1058TLConIdNeg", StringUtil.LTrimStr( A1058TLConIdNeg, 4, 0));
             Z12TLId = A12TLId;
             sMode85 = Gx_mode;
             Gx_mode = "DSP";

@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
          dynload_actions( ) ;
          /*  Sending validation outputs */
          AssignAttri("", false, "A1059TLConDescN", StringUtil.RTrim( A1059TLConDescN));
-         AssignAttri("", false, "A1060TLConTipoN", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1060TLConTipoN), 1, 0, ".", "")));
+         AssignAttri("", false, "A1060TLConTipoN", StringUtil.LTrim( StringUtil.NToC( A1060TLConTipoN, 1, 0, ".", "")));
       }
 
       public override bool SupportAjaxEvent( )

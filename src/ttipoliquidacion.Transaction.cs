@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
       {
          nKeyPressed = 3;
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          GetKey2F85( ) ;
          if ( RcdFound85 == 1 )
          {
@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
       {
          CONFIRM_2F0( ) ;
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
       }
 
       protected void update_Check( )
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
       {
          nKeyPressed = 2;
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          getEqualNoModal( ) ;
          if ( RcdFound85 == 0 )
          {
@@ -228,7 +228,7 @@ namespace GeneXus.Programs {
       {
          nKeyPressed = 2;
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          ScanStart2F85( ) ;
          if ( RcdFound85 == 0 )
          {
@@ -246,7 +246,7 @@ namespace GeneXus.Programs {
       {
          nKeyPressed = 2;
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          move_previous( ) ;
          if ( RcdFound85 == 0 )
          {
@@ -263,7 +263,7 @@ namespace GeneXus.Programs {
       {
          nKeyPressed = 2;
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          move_next( ) ;
          if ( RcdFound85 == 0 )
          {
@@ -280,7 +280,7 @@ namespace GeneXus.Programs {
       {
          nKeyPressed = 2;
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          ScanStart2F85( ) ;
          if ( RcdFound85 == 0 )
          {
@@ -731,7 +731,7 @@ namespace GeneXus.Programs {
          if ( AnyError == 0 )
          {
             IsConfirmed = 1;
-            AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+            AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          }
       }
 
