@@ -195,26 +195,26 @@ namespace GeneXus.Programs {
          else
          {
             /* Read saved values */
-         Z12TLId = cgiGet( "Z12TLId");
-         Z13TLDesc = cgiGet( "Z13TLDesc");
-         Z1046TLAguinald = cgiGet( "Z1046TLAguinald");
-         Z899TLIncTodas = cgiGet( "Z899TLIncTodas");
-         Z898TLAdelanto = cgiGet( "Z898TLAdelanto");
-         Z1053TLRepetir = cgiGet( "Z1053TLRepetir");
-         Z1054TLResumir = cgiGet( "Z1054TLResumir");
-         Z896TLNegativo = cgiGet( "Z896TLNegativo");
-         Z897TLRechazos = cgiGet( "Z897TLRechazos");
-         Z914TLIdDescue = cgiGet( "Z914TLIdDescue");
-         Z1061TlNotas = cgiGet( "Z1061TlNotas");
-         Z913TLL17829 = cgiGet( "Z913TLL17829");
-         Z1063TLConResRe = NumberUtil.Val( cgiGet( "Z1063TLConResRe"), ".");
-         Z1064TLModoRep = cgiGet( "Z1064TLModoRep");
-         Z1065TLDtoSinHa = cgiGet( "Z1065TLDtoSinHa");
-         Z1351TLNoAcCant = (short)(NumberUtil.Val( cgiGet( "Z1351TLNoAcCant"), "."));
-         Z1047TLConIdAgu = (short)(NumberUtil.Val( cgiGet( "Z1047TLConIdAgu"), "."));
-         Z1050TLConIdDes = (short)(NumberUtil.Val( cgiGet( "Z1050TLConIdDes"), "."));
-         Z1055TLConIdRes = (short)(NumberUtil.Val( cgiGet( "Z1055TLConIdRes"), "."));
-         Z1058TLConIdNeg = (short)(NumberUtil.Val( cgiGet( "Z1058TLConIdNeg"), "."));
+            Z12TLId = cgiGet( "Z12TLId");
+            Z13TLDesc = cgiGet( "Z13TLDesc");
+            Z1046TLAguinald = cgiGet( "Z1046TLAguinald");
+            Z899TLIncTodas = cgiGet( "Z899TLIncTodas");
+            Z898TLAdelanto = cgiGet( "Z898TLAdelanto");
+            Z1053TLRepetir = cgiGet( "Z1053TLRepetir");
+            Z1054TLResumir = cgiGet( "Z1054TLResumir");
+            Z896TLNegativo = cgiGet( "Z896TLNegativo");
+            Z897TLRechazos = cgiGet( "Z897TLRechazos");
+            Z914TLIdDescue = cgiGet( "Z914TLIdDescue");
+            Z1061TlNotas = cgiGet( "Z1061TlNotas");
+            Z913TLL17829 = cgiGet( "Z913TLL17829");
+            Z1063TLConResRe = NumberUtil.Val( cgiGet( "Z1063TLConResRe"), ".");
+            Z1064TLModoRep = cgiGet( "Z1064TLModoRep");
+            Z1065TLDtoSinHa = cgiGet( "Z1065TLDtoSinHa");
+            Z1351TLNoAcCant = (short)(NumberUtil.Val( cgiGet( "Z1351TLNoAcCant"), "."));
+            Z1047TLConIdAgu = (short)(NumberUtil.Val( cgiGet( "Z1047TLConIdAgu"), "."));
+            Z1050TLConIdDes = (short)(NumberUtil.Val( cgiGet( "Z1050TLConIdDes"), "."));
+            Z1055TLConIdRes = (short)(NumberUtil.Val( cgiGet( "Z1055TLConIdRes"), "."));
+            Z1058TLConIdNeg = (short)(NumberUtil.Val( cgiGet( "Z1058TLConIdNeg"), "."));
             IsConfirmed = (short)(NumberUtil.Val( cgiGet( "IsConfirmed"), "."));
             IsModified = (short)(NumberUtil.Val( cgiGet( "IsModified"), "."));
             Gx_mode = cgiGet( "vMODE");
