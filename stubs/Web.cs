@@ -268,13 +268,17 @@ namespace GeneXus.WebControls
          context.HttpContext.Response.Cache.SetCacheability(HttpCacheability.NoCache);
       }
 
+      /// <summary>The stand-in's client script, read once from the assembly's resources.</summary>
+      private static readonly Lazy<string> clientScript = new Lazy<string>(( ) =>
+      {
+         using (var reader = new StreamReader(typeof(GxWebStd).Assembly.GetManifestResourceStream("gxstub.js")))
+            return reader.ReadToEnd();
+      });
+
       /// <summary>Opens the document and its head, with the stand-in's client script inline.</summary>
       public static void gx_html_headers(GxContext context, string title)
       {
-         string script;
-         using (var reader = new StreamReader(typeof(GxWebStd).Assembly.GetManifestResourceStream("gxstub.js")))
-            script = reader.ReadToEnd();
-         context.WriteHtmlText("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"><title>" + Enc(title) + "</title><script>" + script + "</script>");
+         context.WriteHtmlText("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"><title>" + Enc(title) + "</title><script>" + clientScript.Value + "</script>");
       }
 
       public static void gx_msg_list(GxContext context)
